@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Shared.Client.Wpf.BackofficeWindows;
 using Shared.Client.Wpf.ViewModels;
@@ -33,5 +34,17 @@ public class ViewModelTests
         Assert.Equal(["1", "2", "3", "4"], mapping.Lanes.Select(l => l.Item));
         Assert.Equal([false, true, false, true], mapping.Lanes.Select(l => l.IsSelected));
         Assert.Empty(new TrackGroupLaneMappingViewModel(group, 0, ["1"]).Lanes);
+    }
+
+    [Fact]
+    public void SettingTracksUpdatesDescription()
+    {
+        var group = new TrackGroupViewModel(1, [4, 9, 12]);
+        Assert.Equal("4, 9, 12", group.Description);
+        var changed = new List<string>();
+        group.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+        group.Tracks = [7, 8];
+        Assert.Contains(nameof(group.Description), changed);
+        Assert.Equal("7, 8", group.Description);
     }
 }
