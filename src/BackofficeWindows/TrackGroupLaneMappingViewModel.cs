@@ -17,8 +17,8 @@ public class TrackGroupLaneMappingViewModel : ObservableObject
             // Lanes are numbered 1 to numLanes and matched to selectedLanes by their decimal text,
             // so entries outside that range or formatted differently are ignored; numLanes of zero
             // leaves Lanes empty.
-            bool s = selectedLanes.Contains(i.ToString());
-            this.Lanes.Add(new SelectableItem<string>(i.ToString(), s));
+            bool isSelected = selectedLanes.Contains(i.ToString());
+            this.Lanes.Add(new SelectableItem<string>(i.ToString(), isSelected));
         }
     }
 }
